@@ -32,7 +32,7 @@ namespace GALDELIOMotionIOLib
 
         public const int SystemType = 1;
 
-        private static readonly string[] errorDescriptions = { "No error", "InitClient is necessary before this call", "The axis is not one of the six axes X, Y, Z, Z1, Z2, Z3", "The settings file does not exist" };
+        private static readonly string[] errorDescriptions = { "No error", "InitClient is necessary before this call", "The axis is not one of the six axes X, Y, Z, Z1, Z2, Z3", "The settings file or its folder does not exist" };
 
         /// <summary>
         /// Each call with no Get* partner, by name with its arguments, such as "ShowDialog(3, 1)".
@@ -45,7 +45,7 @@ namespace GALDELIOMotionIOLib
         /// </summary>
         private readonly Dictionary<string, string[]> kept = new Dictionary<string, string[]>();
 
-        private readonly List<int> monitored = new List<int>();
+        private readonly HashSet<int> monitored = new HashSet<int>();
 
         private readonly List<string> script = new List<string>();
 
@@ -66,13 +66,18 @@ namespace GALDELIOMotionIOLib
         private string scriptResponse = "";
 
         /// <summary>
-        /// Does what COM does on Windows: puts this object into the wrapper's ocx field, as
-        /// AttachInterfaces would from GetOcx, and keeps the sink to raise the events on, as the
-        /// connection point's Advise would.
+        /// Does what COM does on Windows: puts this object into the ocx field of the wrapper, or of
+        /// the wrapper a control derives from, as AttachInterfaces would from GetOcx, and keeps the
+        /// sink to raise the events on, as the connection point's Advise would.
         /// </summary>
         public void Activate(AxHost host, _DLPKFMotionIOEvents sink)
         {
-            host.GetType().GetField("ocx", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(host, this);
+            FieldInfo ocx = null;
+            for (Type type = host.GetType(); ocx == null; type = type.BaseType)
+            {
+                ocx = type.GetField("ocx", BindingFlags.NonPublic | BindingFlags.Instance);
+            }
+            ocx.SetValue(host, this);
             this.sink = sink;
         }
 
@@ -781,7 +786,14 @@ namespace GALDELIOMotionIOLib
             {
                 lines.Add(value.Key + "=" + string.Join("\t", value.Value));
             }
-            File.WriteAllLines(strConfigPath, lines);
+            try
+            {
+                File.WriteAllLines(strConfigPath, lines);
+            }
+            catch (IOException)
+            {
+                return Fail(ErrorFileNotFound);
+            }
             return 0;
         }
 

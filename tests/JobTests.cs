@@ -19,6 +19,10 @@ namespace AxGALDELIOMotionIOLib.Tests
 
         private readonly List<string> events = new List<string>();
 
+        private class DerivedControl : AxGALDELIOMotionIO
+        {
+        }
+
         public JobTests()
         {
             standIn.Activate(control, new AxGALDELIOMotionIOEventMulticaster(control));
@@ -77,6 +81,12 @@ namespace AxGALDELIOMotionIOLib.Tests
             Assert.Equal(new[] { GALDELIOMotionIOClass.Identity, GALDELIOMotionIOClass.Identity + " 4" }, new[] { port, version });
             Assert.Equal(GALDELIOMotionIOClass.SystemType, type);
             Assert.Equal(new[] { "InitClient(7, 5)", "CreateNativeHandle(1)" }, standIn.Calls);
+
+            using (DerivedControl derived = new DerivedControl())
+            {
+                new GALDELIOMotionIOClass().Activate(derived, new AxGALDELIOMotionIOEventMulticaster(derived));
+                Assert.Equal(0, derived.InitClient(7, 2, 3, "", ref param));
+            }
         }
 
         [Fact]
@@ -109,8 +119,9 @@ namespace AxGALDELIOMotionIOLib.Tests
                 Assert.Equal(GALDELIOMotionIOClass.ErrorInvalidAxis, control.MoveAxisRelative(axis, 1));
             }
             Assert.Equal(GALDELIOMotionIOClass.ErrorFileNotFound, control.LoadClientSettings(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ini")));
-            Assert.Equal(7, events.Count);
-            Assert.Equal("Triggered 1 3", events[6]);
+            Assert.Equal(GALDELIOMotionIOClass.ErrorFileNotFound, control.SaveClientSettings(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "settings.ini")));
+            Assert.Equal(8, events.Count);
+            Assert.Equal("Triggered 1 3", events[7]);
             Assert.Equal(new double[6], Positions());
         }
 
@@ -272,6 +283,7 @@ namespace AxGALDELIOMotionIOLib.Tests
         [Fact]
         public void MonitoredPortsReportTheirChanges()
         {
+            Assert.Equal(0, control.AddItemToMonitor(3, 500));
             Assert.Equal(0, control.AddItemToMonitor(3, 250));
             control.SetIOPort(3, 30);
             control.SetIOPort(4, 40);
@@ -285,7 +297,7 @@ namespace AxGALDELIOMotionIOLib.Tests
             Assert.Equal(0, control.SuspendFaultMonitoring());
             Assert.Equal(0, control.ResumeFaultMonitoring());
             Assert.Equal(new[] { "Item 3 30", "Item 3 3.5", "Item 3 32" }, events);
-            Assert.Equal(new[] { "AddItemToMonitor(3, 250)", "SuspendMonitoring()", "ResumeMonitoring()", "RemoveItemFromMonitor(3)", "SuspendFaultMonitoring()", "ResumeFaultMonitoring()" }, standIn.Calls);
+            Assert.Equal(new[] { "AddItemToMonitor(3, 500)", "AddItemToMonitor(3, 250)", "SuspendMonitoring()", "ResumeMonitoring()", "RemoveItemFromMonitor(3)", "SuspendFaultMonitoring()", "ResumeFaultMonitoring()" }, standIn.Calls);
         }
 
         [Fact]
